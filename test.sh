@@ -18,6 +18,8 @@ check() {
     passed=$((passed + 1))
 }
 
+check Transactions/TA_UI/Transactions/BonusLeaveList.aspx '<span id="lbl_HeaderBonusLeave">Bonus Leave</span>' \
+    '<span id="lbl_BonusLeaveAllocation">Bonus Leave Allocation</span>' '<span id="lbl_BonusLeaveApproval">Bonus Leave Approval</span>'
 check Reports/ReportViewer.aspx 'id="form1"' '<span id="rptViewer"></span>'
 
 echo "$passed passed, $failed failed"

@@ -1,1 +1,7 @@
 <%@ Application Language="C#" %>
+<script runat="server">
+    void Session_Start(object sender, EventArgs e)
+    {
+        Session["Session_ActiveLanguage"] = System.Configuration.ConfigurationManager.AppSettings["DefaultLanguage"];
+    }
+</script>

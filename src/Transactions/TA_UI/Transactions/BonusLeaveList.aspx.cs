@@ -19,16 +19,13 @@ public partial class Transactions_TA_UI_Transactions_BonusLeaveList : Base.BaseP
     {
         // Runs the base page load first, before any labels are set.
         base.Page_Load(sender, e);
-        string Culture = null;
-        CultureInfo ci;
-        Culture = Convert.ToString(Session["Session_ActiveLanguage"]);
+        string Culture = Convert.ToString(Session["Session_ActiveLanguage"]);
         
         // The session language value is used as the resource base name, so each language maps to
         // its own resource file in App_GlobalResources; a missing or empty session value leaves no
         // matching resources to find.
         rm = new System.Resources.ResourceManager(Culture, Assembly.Load("App_GlobalResources"));
-        ci = Thread.CurrentThread.CurrentCulture;
-        LoadStrings(ci);
+        LoadStrings(Thread.CurrentThread.CurrentCulture);
 
     }
 
